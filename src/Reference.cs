@@ -186,4 +186,138 @@ namespace mdrafver.ServiceReference1 {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/getver", ReplyAction="*")]
         System.Threading.Tasks.Task<mdrafver.ServiceReference1.getverResponse> getverAsync(mdrafver.ServiceReference1.getverRequest request);
     }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class HelloWorldRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="HelloWorld", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.HelloWorldRequestBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class HelloWorldRequestBody {
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class HelloWorldResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="HelloWorldResponse", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.HelloWorldResponseBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class HelloWorldResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string HelloWorldResult;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getmemoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getmemo", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.getmemoRequestBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getmemoRequestBody {
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getmemoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getmemoResponse", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.getmemoResponseBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getmemoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string getmemoResult;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getnewsRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getnews", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.getnewsRequestBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getnewsRequestBody {
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getnewsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getnewsResponse", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.getnewsResponseBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getnewsResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string getnewsResult;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getnews2Request {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getnews2", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.getnews2RequestBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getnews2RequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string stN;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getnews2Response {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getnews2Response", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.getnews2ResponseBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getnews2ResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string getnews2Result;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getverRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getver", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.getverRequestBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getverRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string VER;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string REVVER;
+    }
+
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class getverResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="getverResponse", Namespace="http://tempuri.org/", Order=0)]
+        public mdrafver.ServiceReference1.getverResponseBody Body;
+    }
+
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class getverResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string getverResult;
+    }
 }
